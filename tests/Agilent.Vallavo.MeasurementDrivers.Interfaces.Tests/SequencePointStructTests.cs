@@ -28,6 +28,7 @@ namespace Agilent.Vallavo.MeasurementDrivers.Interfaces.Tests
             var point = new SequencePointStruct(-10, 1e9);
             AssertEquality(point, new SequencePointStruct(-10, 1e9, null, "dBm", "Hz"), true);
             AssertEquality(point, new SequencePointStruct(-10, 1000, null, "dBm", "MHz"), false);
+            AssertEquality(point, new SequencePointStruct(-10, 1e9, null, "dBm", "MHz"), false);
             AssertEquality(point, new SequencePointStruct(-10, 1e9, null, "W"), false);
             AssertEquality(point, new SequencePointStruct(-11, 1e9), false);
         }
