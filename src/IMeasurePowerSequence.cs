@@ -80,7 +80,7 @@ namespace Agilent.Vallavo.MeasurementDrivers.Interfaces
                 {
                     // A key missing from y makes the points unequal, even when the values that are
                     // present match.
-                    if (y.State.ContainsKey(key))
+                    if (y.State != null && y.State.ContainsKey(key))
                         ret &= y.State[key] == x.State[key];
                     else
                         ret = false;

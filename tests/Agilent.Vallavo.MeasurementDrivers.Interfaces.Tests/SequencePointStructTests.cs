@@ -49,6 +49,7 @@ namespace Agilent.Vallavo.MeasurementDrivers.Interfaces.Tests
             AssertEquality(new SequencePointStruct(0, 1e6, State("IFBW", "10e6Hz")), right, true);
             AssertEquality(new SequencePointStruct(0, 1e6, State("Span", "1e6Hz")), right, false);
             AssertEquality(new SequencePointStruct(0, 1e6, State("IFBW", "1e3Hz")), right, false);
+            AssertEquality(new SequencePointStruct(0, 1e6, State("IFBW", "10e6Hz")), new SequencePointStruct(0, 1e6), false);
         }
     }
 }
